@@ -201,6 +201,7 @@ namespace VideoPlayer.JalmeRoServices {
                     _ = base.EndInvoke("PostStat", _args, result);
                 }
                 catch {
+                    throw;
                 }
             }
         }

@@ -62,14 +62,14 @@ namespace VideoPlayer.Tests {
         }
         
         [Xunit.FactAttribute()]
-        public void PostStatAsyncToAnUnreachableServiceCompletesWithoutError() {
+        public void PostStatAsyncToAnUnreachableServiceReportsTheError() {
             VideoPlayer.JalmeRoServices.VideoPlayerSoapClient client = Client(FreePrefix());
             System.Collections.Concurrent.BlockingCollection<System.ComponentModel.AsyncCompletedEventArgs> completed = new System.Collections.Concurrent.BlockingCollection<System.ComponentModel.AsyncCompletedEventArgs>();
             client.PostStatCompleted += (sender, e) => completed.Add(e);
             client.PostStatAsync(42, 17, 120.5, "lost");
             Xunit.Assert.True(completed.TryTake(out System.ComponentModel.AsyncCompletedEventArgs posted, timeout));
             Xunit.Assert.Equal("lost", posted.UserState);
-            Xunit.Assert.Null(posted.Error);
+            Xunit.Assert.NotNull(posted.Error);
         }
     }
 }
