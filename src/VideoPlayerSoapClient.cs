@@ -198,7 +198,7 @@ namespace VideoPlayer.JalmeRoServices {
             public void EndPostStat(System.IAsyncResult result) {
                 try {
                     object[] _args = new object[0];
-                    _ = base.EndInvoke("PostStat", _args, result);
+                    base.EndInvoke("PostStat", _args, result);
                 }
                 catch {
                     throw;
