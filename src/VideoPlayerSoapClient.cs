@@ -196,13 +196,8 @@ namespace VideoPlayer.JalmeRoServices {
             }
             
             public void EndPostStat(System.IAsyncResult result) {
-                try {
-                    object[] _args = new object[0];
-                    base.EndInvoke("PostStat", _args, result);
-                }
-                catch {
-                    throw;
-                }
+                object[] _args = new object[0];
+                base.EndInvoke("PostStat", _args, result);
             }
         }
     }
